@@ -1774,6 +1774,8 @@ namespace Triviamaze
 
 		private void NewGame()
 		{
+			mciSendString("close MediaFile", null, 0, IntPtr.Zero);  // Stops previous clip, so the intro can take the alias
+
 			string strCommand = "open \"Intro.mp3\" type mpegvideo alias MediaFile";
 
 			mciSendString(strCommand, null, 0, IntPtr.Zero);
@@ -2337,6 +2339,13 @@ namespace Triviamaze
 
 		private void LoadGame()
 		{
+			// Nothing to load before a game has been saved; keep the game in play
+			if(!File.Exists("TriviaMaze.dat"))
+			{
+				MessageBox.Show("No saved game found.", "Loading Game");
+				return;
+			}
+
 			// Initialize a new game (so new questions will load)
 			maze = new Maze();
 			savedMaze = new Maze();

@@ -87,9 +87,8 @@ namespace Triviamaze
 
 
         /// <summary>
-        /// Scans for the first occupied room and caches its indices. SetLocation never clears
-        /// Occupied on the old room, so the first match in row-major order can be a room already
-        /// left.
+        /// Scans for the first occupied room and caches its indices. SetLocation clears Occupied on
+        /// the room it leaves, so only the player's room is occupied.
         /// </summary>
         public Room GetLocation() //this returns the room that the user is in (occupied)
         {
@@ -119,12 +118,13 @@ namespace Triviamaze
 
 
         /// <summary>
-        /// Moves the cached position one step and marks the new room occupied. There is no bounds
-        /// or door check here, so callers must check first; an unknown direction changes nothing
-        /// except as noted below.
+        /// Clears the room at the cached position, moves one step and marks the new room occupied.
+        /// There is no bounds or door check here, so callers must check first; an unknown
+        /// direction changes nothing except as noted below.
         /// </summary>
         public void SetLocation(string direction)
         {
+            array[rowIndex,colIndex].Occupied = false;
             if (direction == "right")
             {
                 colIndex++;

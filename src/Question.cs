@@ -100,6 +100,10 @@ namespace Triviamaze
             Random ranGen = new Random();//create a random number generator
             Question temp = new Question();//create a temp question object
             bool attemptedFlag;//this flag is false if it is a question not yet answered correctly
+            bool unanswered = false;//this flag is true while some question is not yet answered correctly
+            foreach (Triviamaze.Question question in arrayList)
+                if (question.Correct == false)
+                    unanswered = true;
             // This first pick is always overwritten inside the loop before it is used.
             int questionNum = ranGen.Next(0,numQuestions);//set the question number to a random int from 0-numQuestions
 
@@ -109,14 +113,14 @@ namespace Triviamaze
             do
             {
                 // Next's upper bound is exclusive: with 10 questions the index is 0 to 9. If every
-                // question is already Correct, this loop never ends.
+                // question is already Correct, the first pick is taken, so questions come again.
                 questionNum = ranGen.Next(0,numQuestions);
                 temp = (Triviamaze.Question)arrayList[questionNum];
                 if (temp.Correct == false)
                     attemptedFlag = false;//this is false because this is an unattempted question so the loop can exit
                 else
                     attemptedFlag = true;//this flag is true because the question picked was already answered correctly.  Meaning the loop will continue
-            }while(attemptedFlag == true);//keep looping while the flag is true
+            }while(attemptedFlag == true && unanswered);//keep looping while the flag is true and an unanswered question is left
 
             //once out of the do while loop, assign temp to the question in the arrayList at index questionNum
             temp = (Triviamaze.Question)arrayList[questionNum];

@@ -235,9 +235,9 @@ namespace Triviamaze
         {
             string message = "";
             message = "You are currently in: Room " + GetRoomLetter + "\n";
-            message += DisplayUp();
+            message += DisplayUp() + "\n";
             message += DisplayLeft();
-            message += DisplayRight();
+            message += DisplayRight() + "\n";
             message += DisplayDown();
             message += "\n\nkey:\t0 = unlocked door\n\t\tX = locked door";
             return message;

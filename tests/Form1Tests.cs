@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -38,6 +40,29 @@ namespace Triviamaze
             Get<Button>(name).PerformClick();
             Application.DoEvents();
         }//end Click
+
+        // Chooses the menu item and answers each message box that it shows with OK, as a player
+        // does; gives the boxes' captions.
+        private ArrayList ChooseAndAnswer(string name)
+        {
+            ArrayList captions = new ArrayList();
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms)
+                    if (open != form)
+                    {
+                        captions.Add(open.Text);
+                        open.Close();
+                        break;
+                    }
+            };
+            timer.Start();
+            Get<MenuItem>(name).PerformClick();
+            timer.Stop();
+            return captions;
+        }//end ChooseAndAnswer
 
         // Picks the option of the asked question whose letter is or is not its answer.
         private void Choose(bool right)
@@ -98,6 +123,27 @@ namespace Triviamaze
             Assert.True(Shows("picAdown"));
             AssertInRoom("A", false, true, false, false);
         }//end WrongAnswerLocksTheDoor
+
+        [Fact]
+        public void LoadGameBringsBackTheSavedGame()
+        {
+            File.Delete("TriviaMaze.dat");
+            Click("btnRight");
+            Choose(false);
+            Click("btnSubmit");
+
+            // Before any save there is nothing to load, and the game in play stays.
+            Assert.Equal(new object[] {"Loading Game"}, ChooseAndAnswer("mnFileLoad").ToArray());
+            Assert.True(Shows("picALocked"));
+
+            Assert.Equal(new object[] {"Saving Game"}, ChooseAndAnswer("mnFileSave").ToArray());
+            ChooseAndAnswer("mnFileNew");
+            Assert.False(Shows("picALocked"));
+            ChooseAndAnswer("mnFileLoad");
+            Assert.True(Shows("picALocked"));
+            AssertInRoom("A", false, true, false, false);
+            File.Delete("TriviaMaze.dat");
+        }//end LoadGameBringsBackTheSavedGame
 
         [Fact]
         public void MenuHintShowsUntilTheMenuCloses()

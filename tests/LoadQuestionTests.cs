@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Threading;
 using Mono.Data.Sqlite;
 using Xunit;
 
@@ -87,6 +88,15 @@ namespace Triviamaze
             Question question = new Question();
             for (int i = 0; i < 30; i++)
                 Assert.Same(list[1], question.GetQuestion(list));
+
+            // Once every question is answered right, one of them comes again.
+            ((Question)list[1]).Correct = true;
+            Question again = null;
+            Thread thread = new Thread(() => again = question.GetQuestion(list));
+            thread.IsBackground = true;
+            thread.Start();
+            Assert.True(thread.Join(5000));
+            Assert.Contains(again, list.ToArray());
         }//end GetQuestionNeverGivesBackAQuestionAnsweredRight
     }//end LoadQuestionTests
 }//end namespace
