@@ -191,13 +191,13 @@ namespace Triviamaze
         }//RepresentOccupied
 
         //This method represents the upper door as a String.
-        public string RepresenttUp()
+        public string RepresentUp()
         {
             if (Up == true)
                 return "   ";
             else
                 return " * ";
-        }//RepresenttUp
+        }//RepresentUp
 
         //This method represents the right door as a String.
         public string RepresentRight()
