@@ -201,20 +201,20 @@ namespace Triviamaze
 
         //2 methods to help to check path between rooms
 
-        private int DoorLockedRight(Room room)
+        private int DoorOpenRight(Room room)
         {
-            int IS_LOCKED = 0;
+            int isOpen = 0;
             if (room.Right == true)
-                IS_LOCKED = 1;
-            return IS_LOCKED;
+                isOpen = 1;
+            return isOpen;
         }
 
-        private int DoorLockedDown(Room room)
+        private int DoorOpenDown(Room room)
         {
-            int IS_LOCKED = 0;
+            int isOpen = 0;
             if (room.Down == true)
-                IS_LOCKED = 1;
-            return IS_LOCKED;
+                isOpen = 1;
+            return isOpen;
         }
 
 
@@ -229,35 +229,35 @@ namespace Triviamaze
                         grid[x,y] = 1;
             }//end for
 
-            grid[0,1] = DoorLockedRight(array[0,0]);
-            grid[0,3] = DoorLockedRight(array[0,1]);
-            grid[0,5] = DoorLockedRight(array[0,2]);
-            grid[1,0] = DoorLockedDown(array[0,0]);
-            grid[1,2] = DoorLockedDown(array[0,1]);
-            grid[1,4] = DoorLockedDown(array[0,2]);
+            grid[0,1] = DoorOpenRight(array[0,0]);
+            grid[0,3] = DoorOpenRight(array[0,1]);
+            grid[0,5] = DoorOpenRight(array[0,2]);
+            grid[1,0] = DoorOpenDown(array[0,0]);
+            grid[1,2] = DoorOpenDown(array[0,1]);
+            grid[1,4] = DoorOpenDown(array[0,2]);
             // The last column has no right door, so rows with a down door get four entries and
             // right doors only three.
-            grid[1,6] = DoorLockedDown(array[0,3]);
+            grid[1,6] = DoorOpenDown(array[0,3]);
 
-            grid[2,1] = DoorLockedRight(array[1,0]);
-            grid[2,3] = DoorLockedRight(array[1,1]);
-            grid[2,5] = DoorLockedRight(array[1,2]);
-            grid[3,0] = DoorLockedDown(array[1,0]);
-            grid[3,2] = DoorLockedDown(array[1,1]);
-            grid[3,4] = DoorLockedDown(array[1,2]);
-            grid[3,6] = DoorLockedDown(array[1,3]);
+            grid[2,1] = DoorOpenRight(array[1,0]);
+            grid[2,3] = DoorOpenRight(array[1,1]);
+            grid[2,5] = DoorOpenRight(array[1,2]);
+            grid[3,0] = DoorOpenDown(array[1,0]);
+            grid[3,2] = DoorOpenDown(array[1,1]);
+            grid[3,4] = DoorOpenDown(array[1,2]);
+            grid[3,6] = DoorOpenDown(array[1,3]);
 
-            grid[4,1] = DoorLockedRight(array[2,0]);
-            grid[4,3] = DoorLockedRight(array[2,1]);
-            grid[4,5] = DoorLockedRight(array[2,2]);
-            grid[5,0] = DoorLockedDown(array[2,0]);
-            grid[5,2] = DoorLockedDown(array[2,1]);
-            grid[5,4] = DoorLockedDown(array[2,2]);
-            grid[5,6] = DoorLockedDown(array[2,3]);
+            grid[4,1] = DoorOpenRight(array[2,0]);
+            grid[4,3] = DoorOpenRight(array[2,1]);
+            grid[4,5] = DoorOpenRight(array[2,2]);
+            grid[5,0] = DoorOpenDown(array[2,0]);
+            grid[5,2] = DoorOpenDown(array[2,1]);
+            grid[5,4] = DoorOpenDown(array[2,2]);
+            grid[5,6] = DoorOpenDown(array[2,3]);
 
-            grid[6,1] = DoorLockedRight(array[3,0]);
-            grid[6,3] = DoorLockedRight(array[3,1]);
-            grid[6,5] = DoorLockedRight(array[3,2]);
+            grid[6,1] = DoorOpenRight(array[3,0]);
+            grid[6,3] = DoorOpenRight(array[3,1]);
+            grid[6,5] = DoorOpenRight(array[3,2]);
         }//end fillGrid
 
 
