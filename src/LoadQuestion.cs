@@ -44,25 +44,25 @@ namespace Triviamaze
 
             //Create a command object, this holds the query that we want to execute
 
-            string strConn="SELECT * FROM Questions";
+            string strQuery="SELECT * FROM Questions";
  
-            OleDbCommand cmd1 = new OleDbCommand(strConn,conn);
+            OleDbCommand command = new OleDbCommand(strQuery,conn);
 
             // CloseConnection closes conn when the reader closes; the later conn.Close() simply
             // closes it early.
-            OleDbDataReader r1=cmd1.ExecuteReader(CommandBehavior.CloseConnection);
-            while (r1.Read( ))
-            {   typeCode=r1["Type"].ToString();
+            OleDbDataReader reader=command.ExecuteReader(CommandBehavior.CloseConnection);
+            while (reader.Read( ))
+            {   typeCode=reader["Type"].ToString();
                 // The type match is exact and case-sensitive; a row with any other Type is skipped
                 // and not counted.
                 if (typeCode == "multiple" )
                 {
-                    qTitle = r1["Question"].ToString();
-                    opA = r1["Option1"].ToString();
-                    opB = r1["Option2"].ToString();
-                    opC = r1["Option3"].ToString();
-                    opD = r1["Option4"].ToString();
-                    ans = r1["Answer"].ToString();
+                    qTitle = reader["Question"].ToString();
+                    opA = reader["Option1"].ToString();
+                    opB = reader["Option2"].ToString();
+                    opC = reader["Option3"].ToString();
+                    opD = reader["Option4"].ToString();
+                    ans = reader["Answer"].ToString();
                     
                     
 
@@ -72,34 +72,34 @@ namespace Triviamaze
                     // outputList.Count, which GetQuestion needs for its index range.
                     numQuestions++;
 
-                    outputList.Add((object)tmpQ);
+                    outputList.Add(tmpQ);
                 }
                 else if(typeCode == "true" )
                 {
-                    qTitle = r1["Question"].ToString();
-                    opA = r1["Option1"].ToString();
-                    opB = r1["Option2"].ToString();
-                    ans = r1["Answer"].ToString();
+                    qTitle = reader["Question"].ToString();
+                    opA = reader["Option1"].ToString();
+                    opB = reader["Option2"].ToString();
+                    ans = reader["Answer"].ToString();
                     TrueFalseQuestion tmpQ = new TrueFalseQuestion(qTitle, opA, opB, ans, typeCode);
                     
                     numQuestions++;
 
-                    outputList.Add((object)tmpQ);
+                    outputList.Add(tmpQ);
                 }
                 else if(typeCode == "sound")
                 {
-                    qTitle = r1["Question"].ToString();
-                    opA = r1["Option1"].ToString();
-                    opB = r1["Option2"].ToString();
-                    opC = r1["Option3"].ToString();
-                    opD = r1["Option4"].ToString();
-                    ans = r1["Answer"].ToString();
-                    sound = r1["Sound"].ToString();
+                    qTitle = reader["Question"].ToString();
+                    opA = reader["Option1"].ToString();
+                    opB = reader["Option2"].ToString();
+                    opC = reader["Option3"].ToString();
+                    opD = reader["Option4"].ToString();
+                    ans = reader["Answer"].ToString();
+                    sound = reader["Sound"].ToString();
                     SoundQuestion tmpQ = new SoundQuestion(qTitle, opA, opB, opC, opD, ans, typeCode, sound);
                     
                     numQuestions++;
 
-                    outputList.Add((object)tmpQ);
+                    outputList.Add(tmpQ);
                 }
 
             }//while
@@ -107,7 +107,7 @@ namespace Triviamaze
             // Neither the connection nor the reader is closed if an exception occurs while
             // reading.
             conn.Close();
-            r1.Close();
+            reader.Close();
 
             return outputList;   
         }//end ReadIn
