@@ -98,14 +98,13 @@ namespace Triviamaze
             // A new Random on every call is seeded from the clock, so calls made close together
             // can give the same sequence of picks.
             Random ranGen = new Random();//create a random number generator
-            Question temp = new Question();//create a temp question object
+            Question temp;//the question picked
             bool attemptedFlag;//this flag is false if it is a question not yet answered correctly
             bool unanswered = false;//this flag is true while some question is not yet answered correctly
             foreach (Triviamaze.Question question in arrayList)
                 if (question.Correct == false)
                     unanswered = true;
-            // This first pick is always overwritten inside the loop before it is used.
-            int questionNum = ranGen.Next(0,numQuestions);//set the question number to a random int from 0-numQuestions
+            int questionNum;//the index of the question picked
 
             //this do while loop sets questionNum to a random int from 0-numQuestions and then sets the temp question
             //to that object and if its correct flag is false then it sets the flag to false.  This loop is good when
