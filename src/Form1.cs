@@ -18,11 +18,11 @@ namespace Triviamaze
 	{
 		private System.IO.FileStream myStream;
 		private BinaryFormatter myBinaryFormat = new BinaryFormatter();
-		private Question temp = new Question();
+		private Question currentQuestion = new Question();
 		private MultipleQuestion multQ = new MultipleQuestion();
 		private TrueFalseQuestion trueQ = new TrueFalseQuestion();
 		private SoundQuestion soundQ = new SoundQuestion();
-		private ArrayList arrayList = new ArrayList();
+		private ArrayList questionList = new ArrayList();
 		private Room rm = new Room();
 		private Maze maze = new Maze();
 		private Maze savedMaze = new Maze();
@@ -1759,7 +1759,7 @@ namespace Triviamaze
 			DrawMaze();
 			MoveUser();
 			lblMainMaze.Text = maze.ToString();
-			arrayList = LoadQuestion.ReadIn();
+			questionList = LoadQuestion.ReadIn();
 			lblCurrentRoom.Text = maze.GetLocation().ToString();
 			btnSubmit.Enabled = false;
 			rm = maze.GetLocation();
@@ -1785,13 +1785,13 @@ namespace Triviamaze
 
 			// Initialize maze for a new game
 			maze = new Maze();
-			temp = new Question();
-			arrayList = new ArrayList();
+			currentQuestion = new Question();
+			questionList = new ArrayList();
 			rm = new Room();
 			DrawMaze();
 			MoveUser();
 			lblMainMaze.Text = maze.ToString();
-			arrayList = LoadQuestion.ReadIn();
+			questionList = LoadQuestion.ReadIn();
 			lblCurrentRoom.Text = maze.GetLocation().ToString();
 			btnSubmit.Enabled = false;
 			rm = maze.GetLocation();
@@ -1812,7 +1812,7 @@ namespace Triviamaze
 
 			mciSendString(strCommand, null, 0, IntPtr.Zero);
 
-			int gameOverNL = 0;
+			int gameOverChoice = 0;
 			string strAnswer = "";
 			string strDirection = lblDirection.Text;
 
@@ -1833,7 +1833,7 @@ namespace Triviamaze
 					strAnswer = "D";
 
 				// evaluate answer
-				if(strAnswer == temp.Answer) // correct
+				if(strAnswer == currentQuestion.Answer) // correct
 				{
 					// Play music
 					strCommand = "open \"correct.mp3\" type mpegvideo alias MediaFile";
@@ -1842,7 +1842,7 @@ namespace Triviamaze
 					mciSendString(strCommand, null, 0, IntPtr.Zero);
 					string answMsg = "Your answer is correct!\n";
 					answMsg += "The door is unlocked.";
-					temp.Correct = true;
+					currentQuestion.Correct = true;
 					lblAnswer.Text = answMsg;
 					maze.GetLocation().Occupied = false;  // Clear last spot
 					maze.SetLocation(strDirection);
@@ -1861,11 +1861,11 @@ namespace Triviamaze
 						MessageBox.Show("Congratulations! You Won.", "You Won!");
 						DialogResult playagain = MessageBox.Show("Play Again", "Game Over", MessageBoxButtons.YesNo);
 						if(playagain == DialogResult.Yes)
-							gameOverNL = 1;
+							gameOverChoice = 1;
 						else
 						{
 							MessageBox.Show("Thanks for playing.\nLater!", "Game Over");
-							gameOverNL = 2;
+							gameOverChoice = 2;
 						}
 					}
 					lblCurrentRoom.Text = maze.GetLocation().GetRoomLetterString;
@@ -1896,11 +1896,11 @@ namespace Triviamaze
 						MessageBox.Show("Sorry, the maze cannot be traversed. You lost!", "Game Over!");
 						DialogResult playagain = MessageBox.Show("Play Again", "Game Over", MessageBoxButtons.YesNo);
 						if(playagain == DialogResult.Yes)
-							gameOverNL = 1;
+							gameOverChoice = 1;
 						else
 						{
 							MessageBox.Show("Thanks for playing.\nLater!", "Game Over");
-							gameOverNL = 2;
+							gameOverChoice = 2;
 						}
 					}
 					lblCurrentRoom.Text = maze.GetLocation().GetRoomLetterString;
@@ -1924,13 +1924,13 @@ namespace Triviamaze
 				if(!rm.Left) btnLeft.Visible = false; else btnLeft.Visible = true;
 				if(!rm.Right) btnRight.Visible = false;else btnRight.Visible = true;
 			}
-			if(gameOverNL<1)
+			if(gameOverChoice<1)
 			{
 				// Update Status
 				statusBar1.Text = "Currently in Room ";
 				statusBar1.Text += maze.GetLocation().GetRoomLetterString;
 			}
-			else if(gameOverNL == 1)
+			else if(gameOverChoice == 1)
 			{
 				strCommand = "close MediaFile";  // Stops previous clip
 				mciSendString(strCommand, null, 0, IntPtr.Zero);
@@ -1972,30 +1972,30 @@ namespace Triviamaze
 			mciSendString(strCommand, null, 0, IntPtr.Zero);
 
 			lblAnswer.Text = "";
-			temp = temp.GetQuestion(arrayList);
-			if(temp.Type == "multiple")
+			currentQuestion = currentQuestion.GetQuestion(questionList);
+			if(currentQuestion.Type == "multiple")
 			{
 				rdbOption3.Visible = true;
 				rdbOption4.Visible = true;
-				multQ = (MultipleQuestion)temp;
+				multQ = (MultipleQuestion)currentQuestion;
 				lblQuestion.Text = multQ.GetQuestionTitle;
 				rdbOption1.Text = multQ.GetOptionA;
 				rdbOption2.Text = multQ.GetOptionB;
 				rdbOption3.Text = multQ.GetOptionC;
 				rdbOption4.Text = multQ.GetOptionD;
 			} 
-			else if(temp.Type == "true")
+			else if(currentQuestion.Type == "true")
 			{
 				rdbOption3.Visible = false;
 				rdbOption4.Visible = false;
-				trueQ = (TrueFalseQuestion)temp;
+				trueQ = (TrueFalseQuestion)currentQuestion;
 				lblQuestion.Text = trueQ.GetQuestionTitle;
 				rdbOption1.Text = trueQ.GetOptionA;
 				rdbOption2.Text = trueQ.GetOptionB;
 			} 
-			else if(temp.Type == "sound")
+			else if(currentQuestion.Type == "sound")
 			{
-				soundQ = (SoundQuestion)temp;
+				soundQ = (SoundQuestion)currentQuestion;
 				btnClip.Visible = true;
 				rdbOption3.Visible = true;
 				rdbOption4.Visible = true;
@@ -2015,31 +2015,31 @@ namespace Triviamaze
 
 		private void MoveUser()
 		{
-			int[] nl = maze.UserLocation();
-			if(nl[0] == 1) picUserA.Visible = true; else picUserA.Visible = false;
-			if(nl[1] == 1) picUserB.Visible = true; else picUserB.Visible = false;
-			if(nl[2] == 1) picUserC.Visible = true; else picUserC.Visible = false;
-			if(nl[3] == 1) picUserD.Visible = true; else picUserD.Visible = false;
-			if(nl[4] == 1) picUserE.Visible = true; else picUserE.Visible = false;
-			if(nl[5] == 1) picUserF.Visible = true; else picUserF.Visible = false;
-			if(nl[6] == 1) picUserG.Visible = true; else picUserG.Visible = false;
-			if(nl[7] == 1) picUserH.Visible = true; else picUserH.Visible = false;
-			if(nl[8] == 1) picUserI.Visible = true; else picUserI.Visible = false;
-			if(nl[9] == 1) picUserJ.Visible = true; else picUserJ.Visible = false;
-			if(nl[10] == 1) picUserK.Visible = true; else picUserK.Visible = false;
-			if(nl[11] == 1) picUserL.Visible = true; else picUserL.Visible = false;
-			if(nl[12] == 1) picUserM.Visible = true; else picUserM.Visible = false;
-			if(nl[13] == 1) picUserN.Visible = true; else picUserN.Visible = false;
-			if(nl[14] == 1) picUserO.Visible = true; else picUserO.Visible = false;
-			if(nl[15] == 1) picUserP.Visible = true; else picUserP.Visible = false;
+			int[] location = maze.UserLocation();
+			if(location[0] == 1) picUserA.Visible = true; else picUserA.Visible = false;
+			if(location[1] == 1) picUserB.Visible = true; else picUserB.Visible = false;
+			if(location[2] == 1) picUserC.Visible = true; else picUserC.Visible = false;
+			if(location[3] == 1) picUserD.Visible = true; else picUserD.Visible = false;
+			if(location[4] == 1) picUserE.Visible = true; else picUserE.Visible = false;
+			if(location[5] == 1) picUserF.Visible = true; else picUserF.Visible = false;
+			if(location[6] == 1) picUserG.Visible = true; else picUserG.Visible = false;
+			if(location[7] == 1) picUserH.Visible = true; else picUserH.Visible = false;
+			if(location[8] == 1) picUserI.Visible = true; else picUserI.Visible = false;
+			if(location[9] == 1) picUserJ.Visible = true; else picUserJ.Visible = false;
+			if(location[10] == 1) picUserK.Visible = true; else picUserK.Visible = false;
+			if(location[11] == 1) picUserL.Visible = true; else picUserL.Visible = false;
+			if(location[12] == 1) picUserM.Visible = true; else picUserM.Visible = false;
+			if(location[13] == 1) picUserN.Visible = true; else picUserN.Visible = false;
+			if(location[14] == 1) picUserO.Visible = true; else picUserO.Visible = false;
+			if(location[15] == 1) picUserP.Visible = true; else picUserP.Visible = false;
 		}
 
 		private void DrawMaze()
 		{
-			int[] nlStraight = maze.LockedRight();
-			int[] nlDown = maze.LockedDown();
+			int[] lockedRight = maze.LockedRight();
+			int[] lockedDown = maze.LockedDown();
 
-			if(nlStraight[0]==0)
+			if(lockedRight[0]==0)
 			{
 				picA.Visible = true;
 				picALocked.Visible = false;
@@ -2049,7 +2049,7 @@ namespace Triviamaze
 				picA.Visible = false;
 				picALocked.Visible = true;
 			}
-			if(nlStraight[1]==0)
+			if(lockedRight[1]==0)
 			{
 				picB.Visible = true;
 				picBLocked.Visible = false;
@@ -2059,7 +2059,7 @@ namespace Triviamaze
 				picB.Visible = false;
 				picBLocked.Visible = true;
 			}
-			if(nlStraight[2]==0)
+			if(lockedRight[2]==0)
 			{
 				picC.Visible = true;
 				picCLocked.Visible = false;
@@ -2069,7 +2069,7 @@ namespace Triviamaze
 				picC.Visible = false;
 				picCLocked.Visible = true;
 			}
-			if(nlStraight[4]==0)
+			if(lockedRight[4]==0)
 			{
 				picE.Visible = true;
 				picELocked.Visible = false;
@@ -2079,7 +2079,7 @@ namespace Triviamaze
 				picE.Visible = false;
 				picELocked.Visible = true;
 			}
-			if(nlStraight[5]==0)
+			if(lockedRight[5]==0)
 			{
 				picF.Visible = true;
 				picFLocked.Visible = false;
@@ -2089,7 +2089,7 @@ namespace Triviamaze
 				picF.Visible = false;
 				picFLocked.Visible = true;
 			}
-			if(nlStraight[6]==0)
+			if(lockedRight[6]==0)
 			{
 				picG.Visible = true;
 				picGLocked.Visible = false;
@@ -2099,7 +2099,7 @@ namespace Triviamaze
 				picG.Visible = false;
 				picGLocked.Visible = true;
 			}
-			if(nlStraight[8]==0)
+			if(lockedRight[8]==0)
 			{
 				picI.Visible = true;
 				picILocked.Visible = false;
@@ -2109,7 +2109,7 @@ namespace Triviamaze
 				picI.Visible = false;
 				picILocked.Visible = true;
 			}
-			if(nlStraight[9]==0)
+			if(lockedRight[9]==0)
 			{
 				picJ.Visible = true;
 				picJLocked.Visible = false;
@@ -2119,7 +2119,7 @@ namespace Triviamaze
 				picJ.Visible = false;
 				picJLocked.Visible = true;
 			}
-			if(nlStraight[10]==0)
+			if(lockedRight[10]==0)
 			{
 				picK.Visible = true;
 				picKLocked.Visible = false;
@@ -2129,7 +2129,7 @@ namespace Triviamaze
 				picK.Visible = false;
 				picKLocked.Visible = true;
 			}
-			if(nlStraight[12]==0)
+			if(lockedRight[12]==0)
 			{
 				picM.Visible = true;
 				picMLocked.Visible = false;
@@ -2139,7 +2139,7 @@ namespace Triviamaze
 				picM.Visible = false;
 				picMLocked.Visible = true;
 			}
-			if(nlStraight[13]==0)
+			if(lockedRight[13]==0)
 			{
 				picN.Visible = true;
 				picNLocked.Visible = false;
@@ -2149,7 +2149,7 @@ namespace Triviamaze
 				picN.Visible = false;
 				picNLocked.Visible = true;
 			}
-			if(nlStraight[14]==0)
+			if(lockedRight[14]==0)
 			{
 				picO.Visible = true;
 				picOLocked.Visible = false;
@@ -2160,7 +2160,7 @@ namespace Triviamaze
 				picOLocked.Visible = true;
 			}
 
-			if(nlDown[0]==0)
+			if(lockedDown[0]==0)
 			{
 				picAdown.Visible = true;
 				picADownLocked.Visible = false;
@@ -2170,7 +2170,7 @@ namespace Triviamaze
 				picAdown.Visible = false;
 				picADownLocked.Visible = true;
 			}
-			if(nlDown[1]==0)
+			if(lockedDown[1]==0)
 			{
 				picBdown.Visible = true;
 				picBDownLocked.Visible = false;
@@ -2180,7 +2180,7 @@ namespace Triviamaze
 				picBdown.Visible = false;
 				picBDownLocked.Visible = true;
 			}
-			if(nlDown[2]==0)
+			if(lockedDown[2]==0)
 			{
 				picCdown.Visible = true;
 				picCDownLocked.Visible = false;
@@ -2190,7 +2190,7 @@ namespace Triviamaze
 				picCdown.Visible = false;
 				picCDownLocked.Visible = true;
 			}
-			if(nlDown[3]==0)
+			if(lockedDown[3]==0)
 			{
 				picDdown.Visible = true;
 				picDDownLocked.Visible = false;
@@ -2200,7 +2200,7 @@ namespace Triviamaze
 				picDdown.Visible = false;
 				picDDownLocked.Visible = true;
 			}
-			if(nlDown[4]==0)
+			if(lockedDown[4]==0)
 			{
 				picEdown.Visible = true;
 				picEDownLocked.Visible = false;
@@ -2210,7 +2210,7 @@ namespace Triviamaze
 				picEdown.Visible = false;
 				picEDownLocked.Visible = true;
 			}
-			if(nlDown[5]==0)
+			if(lockedDown[5]==0)
 			{
 				picFdown.Visible = true;
 				picFDownLocked.Visible = false;
@@ -2220,7 +2220,7 @@ namespace Triviamaze
 				picFdown.Visible = false;
 				picFDownLocked.Visible = true;
 			}
-			if(nlDown[6]==0)
+			if(lockedDown[6]==0)
 			{
 				picGdown.Visible = true;
 				picGDownLocked.Visible = false;
@@ -2230,7 +2230,7 @@ namespace Triviamaze
 				picGdown.Visible = false;
 				picGDownLocked.Visible = true;
 			}
-			if(nlDown[7]==0)
+			if(lockedDown[7]==0)
 			{
 				picHdown.Visible = true;
 				picHDownLocked.Visible = false;
@@ -2240,7 +2240,7 @@ namespace Triviamaze
 				picHdown.Visible = false;
 				picHDownLocked.Visible = true;
 			}
-			if(nlDown[8]==0)
+			if(lockedDown[8]==0)
 			{
 				picIdown.Visible = true;
 				picIDownLocked.Visible = false;
@@ -2250,7 +2250,7 @@ namespace Triviamaze
 				picIdown.Visible = false;
 				picIDownLocked.Visible = true;
 			}
-			if(nlDown[9]==0)
+			if(lockedDown[9]==0)
 			{
 				picJdown.Visible = true;
 				picJDownLocked.Visible = false;
@@ -2260,7 +2260,7 @@ namespace Triviamaze
 				picJdown.Visible = false;
 				picJDownLocked.Visible = true;
 			}
-			if(nlDown[10]==0)
+			if(lockedDown[10]==0)
 			{
 				picKdown.Visible = true;
 				picKDownLocked.Visible = false;
@@ -2270,7 +2270,7 @@ namespace Triviamaze
 				picKdown.Visible = false;
 				picKDownLocked.Visible = true;
 			}
-			if(nlDown[11]==0)
+			if(lockedDown[11]==0)
 			{
 				picLdown.Visible = true;
 				picLDownLocked.Visible = false;
@@ -2349,8 +2349,8 @@ namespace Triviamaze
 			// Initialize a new game (so new questions will load)
 			maze = new Maze();
 			savedMaze = new Maze();
-			temp = new Question();
-			arrayList = new ArrayList();
+			currentQuestion = new Question();
+			questionList = new ArrayList();
 			rm = new Room();
 			
 			//load saved game
@@ -2363,7 +2363,7 @@ namespace Triviamaze
 			DrawMaze();
 			MoveUser();
 			lblMainMaze.Text = maze.ToString();
-			arrayList = LoadQuestion.ReadIn();
+			questionList = LoadQuestion.ReadIn();
 			lblCurrentRoom.Text = maze.GetLocation().ToString();
 			btnSubmit.Enabled = false;
 			rm = maze.GetLocation();
@@ -2402,26 +2402,26 @@ namespace Triviamaze
 		{
 			if(e.Button == tlbSaveGame)
 			{
-				DialogResult nl = MessageBox.Show("Are you sure you want to save the current game?", "Save Game", MessageBoxButtons.YesNo);
-				if(nl == DialogResult.Yes)
+				DialogResult confirm = MessageBox.Show("Are you sure you want to save the current game?", "Save Game", MessageBoxButtons.YesNo);
+				if(confirm == DialogResult.Yes)
 					SaveGame();
 			}
 			else if(e.Button == tlbLoadGame)
 			{
-				DialogResult nl = MessageBox.Show("Are you sure you want to load the last saved game?", "Load Game", MessageBoxButtons.YesNo);
-				if(nl == DialogResult.Yes)
+				DialogResult confirm = MessageBox.Show("Are you sure you want to load the last saved game?", "Load Game", MessageBoxButtons.YesNo);
+				if(confirm == DialogResult.Yes)
 					LoadGame();
 			}
 			else if(e.Button == tlbExit)
 			{
-				DialogResult nl = MessageBox.Show("Are you sure you want to exit the game?", "Exit Game", MessageBoxButtons.YesNo);
-				if(nl == DialogResult.Yes)
+				DialogResult confirm = MessageBox.Show("Are you sure you want to exit the game?", "Exit Game", MessageBoxButtons.YesNo);
+				if(confirm == DialogResult.Yes)
 					Close();
 			}
 			else if(e.Button == tlbNewGame)
 			{
-				DialogResult nl = MessageBox.Show("Are you sure you want to start a new game?", "New Game", MessageBoxButtons.YesNo);
-				if(nl == DialogResult.Yes)
+				DialogResult confirm = MessageBox.Show("Are you sure you want to start a new game?", "New Game", MessageBoxButtons.YesNo);
+				if(confirm == DialogResult.Yes)
 					NewGame();
 			}
 			else if(e.Button == tlbAbout)

@@ -67,7 +67,7 @@ namespace Triviamaze
         // Picks the option of the asked question whose letter is or is not its answer.
         private void Choose(bool right)
         {
-            string answer = Get<Question>("temp").Answer;
+            string answer = Get<Question>("currentQuestion").Answer;
             string letter = right ? answer : (answer == "A" ? "B" : "A");
             Get<RadioButton>("rdbOption" + (letter[0] - 'A' + 1)).Checked = true;
         }//end Choose
@@ -103,7 +103,7 @@ namespace Triviamaze
             Assert.Equal("You must enter a choice first.", Get<Label>("lblSubmitWarning").Text);
             Assert.Equal("A", Get<Label>("lblCurrentRoom").Text);
 
-            Question asked = Get<Question>("temp");
+            Question asked = Get<Question>("currentQuestion");
             Choose(true);
             Click("btnSubmit");
             Assert.True(asked.Correct);
